@@ -14,78 +14,6 @@ namespace GalvoTro.PL.Manager.Products
 {
     public partial class Frm_ProductsAddNew : Form
     {
-        #region "Controls"
-
-        private Panel P_BodyFrm_Products_AddNew;
-        private Bunifu.UI.WinForms.BunifuDropdown txt_DropDownFamily;
-        private BunifuTextBox txt_Designation;
-        private BunifuLabel bunifuLabel11;
-        private BunifuLabel bunifuLabel3;
-        private BunifuLabel lbl_Designation;
-        private BunifuLabel bunifuLabel1;
-        private GroupBox Grp_Informations;
-        private GroupBox Grp_Quantite;
-        private GroupBox Grp_PrixPack;
-        private BunifuTextBox txt_PriceSellPackResellerHt;
-        private BunifuTextBox txt_PriceSellPackPublicHt;
-        private BunifuLabel bunifuLabel2;
-        private BunifuLabel bunifuLabel7;
-        private BunifuLabel bunifuLabel6;
-        private BunifuTextBox txt_Name;
-        private BunifuLabel bunifuLabel130;
-        private BunifuTextBox txt_CommissionDelivery;
-        private BunifuImageButton btn_AddFamille;
-        private BunifuImageButton btn_DeleteFamille;
-        private BunifuImageButton btn_EditFamille;
-        private BunifuLabel bunifuLabel12;
-        private BunifuTextBox txt_CommissionSelling;
-        private BunifuTextBox txt_BarCode;
-        private BunifuPictureBox Pic_Product;
-        private BunifuImageButton btn_ZoomPic_Product;
-        private Label label1;
-        private Bunifu.UI.WinForms.BunifuCheckBox btn_AllowPiece;
-        private BunifuTextBox txt_PricePurchasePackHt;
-        private BunifuLabel bunifuLabel13;
-        private BunifuLabel bunifuLabel5;
-        private BunifuTextBox txt_Tva;
-        private BunifuLabel bunifuLabel9;
-        private BunifuLabel bunifuLabel4;
-        private GroupBox Grp_PrixPiece;
-        private BunifuLabel bunifuLabel14;
-        private BunifuTextBox txt_PriceUnitResellerHt;
-        private BunifuImageButton btn_ShowHideTtcPiece;
-        private BunifuImageButton btn_ShowHideTtcPack;
-        private BunifuLabel bunifuLabel16;
-        private Bunifu.UI.WinForms.BunifuButton.BunifuButton btn_Save;
-        private BunifuTextBox txt_NumberUnit;
-        private Panel panel1;
-        private Panel panel3;
-        private Panel panel2;
-        private Panel panel4;
-        private Panel panel6;
-        private Panel panel7;
-        private Panel panel8;
-        private BunifuLabel lbl_QActuelPack;
-        private BunifuTextBox txt_CurrentQuantityPack;
-        private BunifuLabel lbl_QActuelPiece;
-        private BunifuTextBox txt_CurrentQuantityUnit;
-        private Panel panel9;
-        private Panel panel5;
-        private BunifuTextBox txt_PriceUnitPublicHt;
-        private BunifuLabel bunifuLabel8;
-        private BunifuLabel bunifuLabel15;
-        private Panel panel10;
-        private BunifuLabel txt_PrixPublicPieceTTC;
-        private BunifuLabel txt_PrixRevPackTTC;
-        private BunifuLabel txt_PriceSellPackPublicTTC;
-        private BunifuLabel txt_PrixRevPieceTTC;
-        private BunifuLabel txt_Code;
-        private BunifuElipse bunifuElipse1;
-
-        private IContainer components = null;
-
-        #endregion
-
         #region "Objects"
 
         /// <summary>
@@ -96,7 +24,7 @@ namespace GalvoTro.PL.Manager.Products
         private Products_Families Object_Cls_Products_Families = new Products_Families();
         private Frm_Show_ProductImage Object_Frm_Show_ProdctImage = new Frm_Show_ProductImage();
 
-        private Products Object_Cls_Products = new Products();
+        private GalvoTro.CODE.Products Object_Cls_Products = new GalvoTro.CODE.Products();
 
         #endregion
 
