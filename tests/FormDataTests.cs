@@ -27,8 +27,9 @@ namespace GalvoTro.Tests
 
         static void ChooseFamily(Form form, string family)
         {
-            Ui.Raise(Families(form), "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Ui.Raise(Families(form), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             Families(form).SelectedIndex = Families(form).Items.IndexOf(family);
+            Families(form).DroppedDown = false;
         }
 
         static void FillRequired(Form form, string family)

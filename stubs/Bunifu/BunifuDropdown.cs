@@ -27,6 +27,14 @@ namespace Bunifu.UI.WinForms
         public Color ItemForeColor { get; set; }
         public Color ItemHighLightColor { get; set; }
 
+        // A click on the dropdown raises MouseClick as it goes down, before the list opens, so that a
+        // handler that fills the list shows its items at once (Mono's ComboBox raises no MouseClick).
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            OnMouseClick(e);
+            base.OnMouseDown(e);
+        }
+
         protected override void OnDrawItem(DrawItemEventArgs e)
         {
             e.DrawBackground();
