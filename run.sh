@@ -22,7 +22,8 @@ if [ ! -s "$db/data/PG_VERSION" ]; then
     [ "$(id -u)" = 0 ] && chown postgres: "$db"
     as_postgres "$pgbin/initdb" -D "$db/data" -A trust -U postgres -E UTF8 >/dev/null
 fi
-as_postgres "$pgbin/pg_ctl" -D "$db/data" -l "$db/log" -w -o "-p $PGPORT -k $db -c listen_addresses=127.0.0.1" start >/dev/null
+as_postgres "$pgbin/pg_ctl" -D "$db/data" status >/dev/null ||
+    as_postgres "$pgbin/pg_ctl" -D "$db/data" -l "$db/log" -w -o "-p $PGPORT -k $db -c listen_addresses=127.0.0.1" start >/dev/null
 standin=
 stop() {
     [ -n "$standin" ] && kill "$standin" 2>/dev/null
@@ -37,7 +38,7 @@ if ! psql -d postgres -tAc "SELECT 1 FROM pg_database WHERE datname = '$PGDATABA
 fi
 dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll "Host=$PGHOST;Port=$PGPORT;Username=postgres;Database=$PGDATABASE" 1433 >"$db/standin.log" 2>&1 &
 standin=$!
-until (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; do sleep 0.2; done
+until (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; do kill -0 "$standin"; sleep 0.2; done
 
 if [ "$mode" = test ]; then
     set +e

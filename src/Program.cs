@@ -13,7 +13,6 @@ namespace GalvoTro
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Frm_ProductsAddNew());
         }
     }
