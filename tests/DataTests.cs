@@ -9,13 +9,11 @@ namespace GalvoTro.Tests
     /// <summary>The calls of src/CODE against the SQL Server stand-in and PostgreSQL.</summary>
     public class DataTests
     {
-        static string Unique(string name) => name + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
-
         [Fact]
         public void AccountsRegisterCheckRenameAndReadTheServerClock()
         {
             var accounts = new Accounts();
-            string user = Unique("amine");
+            string user = Db.Unique("amine");
             accounts.Complete_Registration("secret", 1, user, "a@b.ma", "0600", "Alaoui", "Amine", "H",
                 new DateTime(1990, 5, 17), "Rue 1, Fès", new byte[] { 1, 2, 3 });
 
@@ -29,9 +27,9 @@ namespace GalvoTro.Tests
             Assert.Equal("Amine", names[0]);
             Assert.Equal("Alaoui", names[1]);
             Assert.Equal(1, accounts.Verify_ExistUserName(user).Rows.Count);
-            Assert.Empty(accounts.Verify_ExistUserName(Unique("nobody")).Rows);
+            Assert.Empty(accounts.Verify_ExistUserName(Db.Unique("nobody")).Rows);
 
-            string renamed = Unique("amine2");
+            string renamed = Db.Unique("amine2");
             accounts.Edit_UserName(names[2].ToString(), renamed);
             Assert.Empty(accounts.Verify_ExistUserName(user).Rows);
             Assert.Equal(1, accounts.Get_User(renamed, "secret").Rows.Count);
@@ -47,12 +45,12 @@ namespace GalvoTro.Tests
         public void DepositsAreAddedReadAndRenamed()
         {
             var deposits = new Deposits();
-            string name = Unique("Dépôt");
+            string name = Db.Unique("Dépôt");
             deposits.Add_Deposit(name, "Zone industrielle");
             DataRow deposit = deposits.Get_OneDeposit(name).Rows[0];
             Assert.Equal("Zone industrielle", deposit["Address"]);
 
-            string renamed = Unique("Entrepôt");
+            string renamed = Db.Unique("Entrepôt");
             deposits.Edit_DepositName(renamed, (int)deposit["Id"], "Port");
             Assert.Empty(deposits.Get_OneDeposit(name).Rows);
             Assert.Contains(deposits.Get_AllDeposit().Rows.Cast<DataRow>(), r => (string)r["Name"] == renamed && (string)r["Address"] == "Port");
@@ -61,7 +59,7 @@ namespace GalvoTro.Tests
         [Fact]
         public void ANotificationIsStored()
         {
-            string user = Unique("prof");
+            string user = Db.Unique("prof");
             new Notifications().Add_Notification(user, "Formateur", 7, 2);
             Assert.Equal("Formateur|7|2", Db.Sql($"SELECT \"Type_Utilisateur\", \"Code_Notification\", \"Id_NiveauAnneeFormation\" FROM \"Notifications\" WHERE \"Nom_Utilisateur\" = '{user}'"));
         }
@@ -90,14 +88,14 @@ namespace GalvoTro.Tests
         public void FamiliesAreAddedFoundAndRenamed()
         {
             var families = new Products_Families();
-            string name = Unique("Boissons");
+            string name = Db.Unique("Boissons");
             Assert.Empty(families.Verify_ExistingProductFamily(name).Rows);
             families.Add_ProductFamily(name);
             Assert.Equal(1, families.Verify_ExistingProductFamily(name).Rows.Count);
             int id = (int)families.Get_ProductFamilyId(name).Rows[0][0];
             Assert.Contains(families.Get_AllProductsFamilies().Rows.Cast<DataRow>(), r => (int)r[0] == id && (string)r[1] == name);
 
-            string renamed = Unique("Jus");
+            string renamed = Db.Unique("Jus");
             families.Edit_ProductFamilyName(renamed, id);
             Assert.Empty(families.Verify_ExistingProductFamily(name).Rows);
             Assert.Equal(id, families.Get_ProductFamilyId(renamed).Rows[0][0]);

@@ -19,7 +19,6 @@ namespace GalvoTro.Tests
     {
         readonly Products_Families families = new Products_Families();
 
-        static string Unique(string name) => name + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
         static BunifuTextBox Box(Form form, string name) => Ui.Get<BunifuTextBox>(form, name);
         static BunifuDropdown Families(Form form) => Ui.Get<BunifuDropdown>(form, "txt_DropDownFamily");
         static string Code(Form form) => Ui.Get<BunifuLabel>(form, "txt_Code").Text;
@@ -54,7 +53,7 @@ namespace GalvoTro.Tests
 
         string NewFamily()
         {
-            string name = Unique("Épicerie");
+            string name = Db.Unique("Épicerie");
             families.Add_ProductFamily(name);
             return name;
         }
@@ -92,7 +91,7 @@ namespace GalvoTro.Tests
         [Fact]
         public void TheAddButtonStoresANewFamilyAndRefusesAnEmptyOrExistingName()
         {
-            string name = Unique("Conserves");
+            string name = Db.Unique("Conserves");
             var messages = new List<string>();
             using (var form = Ui.Open())
             {
@@ -121,7 +120,7 @@ namespace GalvoTro.Tests
         [Fact]
         public void TheEditButtonRenamesTheSelectedFamily()
         {
-            string name = NewFamily(), renamed = Unique("Épices");
+            string name = NewFamily(), renamed = Db.Unique("Épices");
             int id = (int)families.Get_ProductFamilyId(name).Rows[0][0];
             var messages = new List<string>();
             using (var form = Ui.Open())
@@ -147,7 +146,7 @@ namespace GalvoTro.Tests
         [Fact]
         public void ThePictureIsZoomedAndSavedWithTheProduct()
         {
-            string file = Path.Combine(Path.GetTempPath(), Unique("produit") + ".png");
+            string file = Path.Combine(Path.GetTempPath(), Db.Unique("produit") + ".png");
             using (var bitmap = new Bitmap(40, 30)) bitmap.Save(file, ImageFormat.Png);
             var form = Ui.Open();
             var picture = Ui.Get<PictureBox>(form, "Pic_Product");

@@ -91,6 +91,9 @@ namespace GalvoTro.Tests
     /// <summary>Reads and resets the test database behind the stand-in, with psql (run.sh sets PG*).</summary>
     static class Db
     {
+        /// <summary>A name that no row of an earlier run holds.</summary>
+        public static string Unique(string name) => name + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
+
         public static string Sql(string sql)
         {
             var psql = Process.Start(new ProcessStartInfo("psql", "-tA -v ON_ERROR_STOP=1")
