@@ -42,7 +42,7 @@ until (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; do kill -0 "$standin"; slee
 
 if [ "$mode" = test ]; then
     set +e
-    timeout 1500 xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests --no-build ${GALVOTRO_TEST_FILTER:+--filter "$GALVOTRO_TEST_FILTER"} 2>&1 | tee "$db/test.log"
+    timeout 1500 xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests --no-build 2>&1 | tee "$db/test.log"
     status=${PIPESTATUS[0]}
     sed -nE 's/.*Failed: *([0-9]+), Passed: *([0-9]+), Skipped: *([0-9]+).*/\2 passed, \1 failed, \3 skipped/p' "$db/test.log"
     exit "$status"

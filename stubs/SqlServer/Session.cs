@@ -113,35 +113,37 @@ class Session(TcpClient client, NpgsqlDataSource dataSource)
         // SQL Server ignores trailing spaces in a procedure's name.
         string name = r.Chars(r.UShort()).TrimEnd(' ');
         r.UShort(); // option flags
+        var parameters = new List<NpgsqlParameter>();
         var arguments = new List<string>();
-        await using var connection = await dataSource.OpenConnectionAsync();
-        await using var command = connection.CreateCommand();
         while (!r.AtEnd)
         {
             string parameter = r.Chars(r.Byte()).TrimStart('@').ToLowerInvariant();
             bool useDefault = (r.Byte() & 0x02) != 0;
             var value = ReadParameterValue(r);
             if (useDefault) continue;
-            command.Parameters.Add(value);
-            arguments.Add($"\"{parameter.Replace("\"", "\"\"")}\" => ${command.Parameters.Count}");
+            parameters.Add(value);
+            arguments.Add($"\"{parameter.Replace("\"", "\"\"")}\" => ${parameters.Count}");
         }
-        command.CommandText = $"SELECT * FROM \"{name.Replace("\"", "\"\"")}\"({string.Join(", ", arguments)})";
         try
         {
+            await using var connection = await dataSource.OpenConnectionAsync();
+            await using var command = connection.CreateCommand();
+            command.CommandText = $"SELECT * FROM \"{name.Replace("\"", "\"\"")}\"({string.Join(", ", arguments)})";
+            command.Parameters.AddRange(parameters.ToArray());
             await using var reader = await command.ExecuteReaderAsync();
-            var columns = Enumerable.Range(0, reader.FieldCount).Select(i => (reader.GetName(i), reader.GetDataTypeName(i), reader.GetFieldType(i))).ToArray();
-            long rows = 0;
-            if (columns.Length == 1 && columns[0].Item2 == "void")
+            if (reader.FieldCount == 1 && reader.GetDataTypeName(0) == "void")
             {
                 while (await reader.ReadAsync()) { }
                 w.Done(0xFE, 0, 0);
                 return;
             }
-            WriteColumns(w, columns.Select(c => (c.Item1, c.Item3)).ToArray());
+            var columns = Enumerable.Range(0, reader.FieldCount).Select(i => (Name: reader.GetName(i), Type: reader.GetFieldType(i))).ToArray();
+            WriteColumns(w, columns);
+            long rows = 0;
             while (await reader.ReadAsync())
             {
                 w.Byte(0xD1); // ROW
-                for (int i = 0; i < columns.Length; i++) WriteValue(w, columns[i].Item3, reader.IsDBNull(i) ? null : reader.GetValue(i));
+                for (int i = 0; i < columns.Length; i++) WriteValue(w, columns[i].Type, reader.IsDBNull(i) ? null : reader.GetValue(i));
                 rows++;
             }
             w.Done(0xFE, 0x10, rows);
