@@ -126,6 +126,7 @@ namespace GalvoTro.Tests
             Assert.Equal(40, code.Length);
             Assert.All(code, c => Assert.True(char.IsLetterOrDigit(c) && c < 128));
             Assert.NotEqual(code, GeneratCode.Code(40));
+            Assert.Equal(62, GeneratCode.Code(5000).Distinct().Count()); // every letter and digit can come
             Assert.Equal("", GeneratCode.Code(0));
         }
     }

@@ -12,7 +12,7 @@ namespace GalvoTro.CODE
     {
         public static string Code(int _length)
         {
-            const string valid = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefjhijklmnopqrstuvwxyz0123456789";
+            const string valid = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789";
 
             var res = new StringBuilder();
             using (var rng = new RNGCryptoServiceProvider())
