@@ -51,6 +51,14 @@ namespace GalvoTro.Tests
             return messages;
         }
 
+        /// <summary>Types the name into the family dialog and presses its button.</summary>
+        static void Submit(Form dialog, string name)
+        {
+            var family = (Frm_AddProductFamily)dialog;
+            family.txt_NewProductFamilyName.Text = name;
+            Ui.Click(family.btn_Save);
+        }
+
         string NewFamily()
         {
             string name = Db.Unique("Épicerie");
@@ -98,18 +106,16 @@ namespace GalvoTro.Tests
                 Control add = Ui.Get<Control>(form, "btn_AddFamille");
                 Ui.WithModals(() => Ui.Click(add), dialog =>
                 {
-                    var family = (Frm_AddProductFamily)dialog;
-                    Assert.Equal("Sauvegarder", family.btn_Save.Text);
-                    family.txt_NewProductFamilyName.Text = name;
-                    Ui.Click(family.btn_Save);
+                    Assert.Equal("Sauvegarder", ((Frm_AddProductFamily)dialog).btn_Save.Text);
+                    Submit(dialog, name);
                 });
                 Assert.Equal(1, families.Verify_ExistingProductFamily(name).Rows.Count);
 
                 int count = families.Get_AllProductsFamilies().Rows.Count;
                 Ui.WithModals(() => Ui.Click(add),
-                    dialog => { ((Frm_AddProductFamily)dialog).txt_NewProductFamilyName.Text = ""; Ui.Click(((Frm_AddProductFamily)dialog).btn_Save); },
+                    dialog => Submit(dialog, ""),
                     Ui.Message(messages),
-                    dialog => { ((Frm_AddProductFamily)dialog).txt_NewProductFamilyName.Text = name; Ui.Click(((Frm_AddProductFamily)dialog).btn_Save); },
+                    dialog => Submit(dialog, name),
                     Ui.Message(messages),
                     dialog => dialog.Close());
                 Assert.Equal(count, families.Get_AllProductsFamilies().Rows.Count);
@@ -135,8 +141,7 @@ namespace GalvoTro.Tests
                     var family = (Frm_AddProductFamily)dialog;
                     Assert.Equal("Modifier", family.btn_Save.Text);
                     Assert.Equal(name, family.txt_NewProductFamilyName.Text);
-                    family.txt_NewProductFamilyName.Text = renamed;
-                    Ui.Click(family.btn_Save);
+                    Submit(dialog, renamed);
                 });
             }
             Assert.Empty(families.Verify_ExistingProductFamily(name).Rows);

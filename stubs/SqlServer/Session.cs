@@ -170,7 +170,7 @@ class Session(TcpClient client, NpgsqlDataSource dataSource)
             {
                 r.Byte();
                 int length = r.Byte();
-                return Parameter(NpgsqlDbType.Integer, length == 0 ? null : length == 8 ? (int)r.Long() : r.Int());
+                return Parameter(NpgsqlDbType.Integer, length == 0 ? null : r.Int());
             }
             case 0x6D: // FLTN
             {

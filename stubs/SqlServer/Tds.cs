@@ -12,7 +12,6 @@ class TdsReader(byte[] data)
     public ushort UShort() => BitConverter.ToUInt16(Take(2));
     public int Int() => BitConverter.ToInt32(Take(4));
     public uint UInt() => BitConverter.ToUInt32(Take(4));
-    public long Long() => BitConverter.ToInt64(Take(8));
     public string Chars(int count) => Encoding.Unicode.GetString(Take(count * 2));
     public void Skip(int count) => position += count;
 
