@@ -101,11 +101,13 @@ namespace GalvoTro.Tests
         {
             string name = Db.Unique("Conserves");
             var messages = new List<string>();
+            Form shown = null;
             using (var form = Ui.Open())
             {
                 Control add = Ui.Get<Control>(form, "btn_AddFamille");
                 Ui.WithModals(() => Ui.Click(add), dialog =>
                 {
+                    shown = dialog;
                     Assert.Equal("Sauvegarder", ((Frm_AddProductFamily)dialog).btn_Save.Text);
                     Submit(dialog, name);
                 });
@@ -121,6 +123,7 @@ namespace GalvoTro.Tests
                 Assert.Equal(count, families.Get_AllProductsFamilies().Rows.Count);
             }
             Assert.Equal(new[] { "Entrez le nom de la famille", "Cette famille existe déjà" }, messages);
+            Assert.True(shown.IsDisposed);
         }
 
         [Fact]
@@ -143,6 +146,7 @@ namespace GalvoTro.Tests
                     Assert.Equal(name, family.txt_NewProductFamilyName.Text);
                     Submit(dialog, renamed);
                 });
+                Assert.DoesNotContain(name, Families(form).Items.Cast<string>());
             }
             Assert.Empty(families.Verify_ExistingProductFamily(name).Rows);
             Assert.Equal(id, families.Get_ProductFamilyId(renamed).Rows[0][0]);

@@ -2401,6 +2401,11 @@ namespace GalvoTro.PL.Manager.Products
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                Object_Frm_AddProductFamily.Dispose();
+                Object_Frm_Show_ProdctImage.Dispose();
+            }
             base.Dispose(disposing);
         }
     }

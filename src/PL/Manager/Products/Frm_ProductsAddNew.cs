@@ -193,6 +193,7 @@ namespace GalvoTro.PL.Manager.Products
                 // button text switches it to edit mode.
                 Object_Frm_AddProductFamily.txt_NewProductFamilyName.Text = txt_DropDownFamily.SelectedItem.ToString();
                 Object_Frm_AddProductFamily.ShowDialog();
+                Fill_txt_DropDownFamily();
             }
             else
             {
@@ -203,7 +204,7 @@ namespace GalvoTro.PL.Manager.Products
         private void Pic_Product_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFile = new OpenFileDialog();
-            openFile.Filter = "Image de produit(*.jpg;*.jpeg;*.png)|*.JPG;*.JPEG;*.PNG";
+            openFile.Filter = "Image de produit(*.jpg;*.jpeg;*.png)|*.JPG;*.JPEG;*.PNG;*.jpg;*.jpeg;*.png";
             if (openFile.ShowDialog() == DialogResult.OK)
             {
                 // Image.FromFile keeps the file open for as long as the image lives.
