@@ -3,6 +3,8 @@ using Bunifu.UI.WinForms.BunifuTextbox;
 using GalvoTro.PL.Manager.Products;
 using System;
 using System.Drawing;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -98,6 +100,21 @@ namespace GalvoTro.Tests
             Ui.Leave(Box("txt_PriceSellPackResellerHt"));
             Assert.Equal("13.00", Box("txt_PriceSellPackResellerHt").Text);
             Assert.NotEqual(Color.Red, Box("txt_PriceSellPackResellerHt").ForeColor);
+
+            // On a machine whose culture writes a comma, the typed dot still reads as the decimal point.
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            try
+            {
+                using (var french = Ui.Open())
+                {
+                    var price = Ui.Get<BunifuTextBox>(french, "txt_PricePurchasePackHt");
+                    Ui.Type(price, "7.25");
+                    Ui.Leave(price);
+                    Assert.Equal("7.25", price.Text);
+                }
+            }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
         }
 
         [Fact]

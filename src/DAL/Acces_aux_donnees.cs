@@ -32,13 +32,16 @@ namespace GalvoTro.DAL
         {
             SqlDataAdapter da = new SqlDataAdapter(Create_Command(stored_procedure, param));
             DataTable dt = new DataTable();
-            da.Fill(dt);
+            // A failing procedure closes the connection, as the caller's CloseConnection is skipped.
+            try { da.Fill(dt); }
+            catch { CloseConnection(); throw; }
             return dt;
         }
 
         public void ExecuteCommande(string stored_procedure, SqlParameter[] param)
         {
-            Create_Command(stored_procedure, param).ExecuteNonQuery();
+            try { Create_Command(stored_procedure, param).ExecuteNonQuery(); }
+            catch { CloseConnection(); throw; }
         }
 
         private SqlCommand Create_Command(string stored_procedure, SqlParameter[] param)

@@ -8,6 +8,8 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace GalvoTro.PL.Manager.Products
@@ -40,6 +42,8 @@ namespace GalvoTro.PL.Manager.Products
         {
             InitializeComponent();
 
+            // The price keys take a dot, so numbers are read and written with the invariant culture.
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
         }
 
         #endregion
@@ -207,9 +211,12 @@ namespace GalvoTro.PL.Manager.Products
             openFile.Filter = "Image de produit(*.jpg;*.jpeg;*.png)|*.JPG;*.JPEG;*.PNG;*.jpg;*.jpeg;*.png";
             if (openFile.ShowDialog() == DialogResult.OK)
             {
-                // Image.FromFile keeps the file open for as long as the image lives.
+                // Image.FromFile keeps the file open for as long as the image lives, so the
+                // previous picture is disposed to release its file.
+                Pic_Product.Image?.Dispose();
                 Pic_Product.Image = Image.FromFile(openFile.FileName);
             }
+            openFile.Dispose();
         }
 
         private void btn_ZoomPic_Product_Click(object sender, EventArgs e)
