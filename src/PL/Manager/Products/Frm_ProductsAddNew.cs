@@ -432,7 +432,6 @@ namespace GalvoTro.PL.Manager.Products
         /// </summary>
         private bool Check_If_TextBoxeIsEmpty(BunifuTextBox textboxe, bool IsNumber)
         {
-            bool IsEmpty = true;
             if (textboxe.Text != string.Empty)
             {
                 if (IsNumber)
@@ -441,14 +440,14 @@ namespace GalvoTro.PL.Manager.Products
                     {
                         textboxe.ForeColor = Color.DimGray;
                         textboxe.OnActiveState.BorderColor = Color.DodgerBlue;
-                        return IsEmpty = false;
+                        return false;
                     }
                     else
                     {
                         textboxe.ForeColor = Color.Red;
                         textboxe.OnActiveState.BorderColor = Color.Red;
                         textboxe.Focus();
-                        return IsEmpty = true;
+                        return true;
                     }
                    
                 }
@@ -456,7 +455,7 @@ namespace GalvoTro.PL.Manager.Products
                 {
                     textboxe.ForeColor = Color.DimGray;
                     textboxe.OnActiveState.BorderColor = Color.DodgerBlue;
-                    return IsEmpty = false;
+                    return false;
                 }
             }
             else
@@ -464,7 +463,7 @@ namespace GalvoTro.PL.Manager.Products
                 textboxe.ForeColor = Color.Red;
                 textboxe.OnActiveState.BorderColor = Color.Red;
                 textboxe.Focus();
-                return IsEmpty = true;
+                return true;
             }
 
             
