@@ -20,7 +20,7 @@ namespace GalvoTro.PL.Manager.Products
             if (disposing)
             {
                 Object_Frm_AddProductFamily.Dispose();
-                Object_Frm_Show_ProdctImage.Dispose();
+                Object_Frm_Show_ProductImage.Dispose();
             }
             base.Dispose(disposing);
         }

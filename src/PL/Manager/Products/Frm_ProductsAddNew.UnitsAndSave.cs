@@ -28,10 +28,10 @@ namespace GalvoTro.PL.Manager.Products
                     if (Convert.ToSingle(price_SellingPackHT) > 0 && Convert.ToSingle(Number_UnitPerPack) > 0)
                     {
 
-                        float PackSellingcHt = Convert.ToSingle(price_SellingPackHT);
+                        float PackSellingHt = Convert.ToSingle(price_SellingPackHT);
                         float Number_Unit = Convert.ToSingle(Number_UnitPerPack);
 
-                        priceUnitHT = PackSellingcHt / Number_Unit;
+                        priceUnitHT = PackSellingHt / Number_Unit;
                     }
                 }
             }
@@ -211,7 +211,7 @@ namespace GalvoTro.PL.Manager.Products
 
                 Dt_ProductFamilyId = Object_Cls_Products_Families.Get_ProductFamilyId(this.txt_DropDownFamily.SelectedItem.ToString());
 
-                int ProductFamlilyId = Convert.ToInt32(Dt_ProductFamilyId.Rows[0][0].ToString());
+                int ProductFamilyId = Convert.ToInt32(Dt_ProductFamilyId.Rows[0][0].ToString());
 
                 if (btn_AllowPiece.CheckState == Bunifu.UI.WinForms.BunifuCheckBox.CheckStates.Checked)
                 {
@@ -220,7 +220,7 @@ namespace GalvoTro.PL.Manager.Products
 
                                                        this.txt_Name.Text,
                                                        this.txt_Designation.Text,
-                                                       ProductFamlilyId,
+                                                       ProductFamilyId,
                                                        Convert.ToSingle(this.txt_PricePurchasePackHt.Text),
                                                        Convert.ToSingle(this.txt_PriceSellPackPublicHt.Text),
                                                        Convert.ToSingle(this.txt_PriceSellPackResellerHt.Text),
@@ -248,7 +248,7 @@ namespace GalvoTro.PL.Manager.Products
                                                     Get_NumberFromString(this.txt_Code.Text),
                                                        this.txt_Name.Text,
                                                        this.txt_Designation.Text,
-                                                       ProductFamlilyId,
+                                                       ProductFamilyId,
                                                        Convert.ToSingle(this.txt_PricePurchasePackHt.Text),
                                                        Convert.ToSingle(this.txt_PriceSellPackPublicHt.Text),
                                                        Convert.ToSingle(this.txt_PriceSellPackResellerHt.Text),

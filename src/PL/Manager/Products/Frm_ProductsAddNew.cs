@@ -24,7 +24,7 @@ namespace GalvoTro.PL.Manager.Products
         /// </summary>
         private Frm_AddProductFamily Object_Frm_AddProductFamily = new Frm_AddProductFamily();
         private Products_Families Object_Cls_Products_Families = new Products_Families();
-        private Frm_Show_ProductImage Object_Frm_Show_ProdctImage = new Frm_Show_ProductImage();
+        private Frm_Show_ProductImage Object_Frm_Show_ProductImage = new Frm_Show_ProductImage();
 
         private GalvoTro.CODE.Products Object_Cls_Products = new GalvoTro.CODE.Products();
 
@@ -80,7 +80,7 @@ namespace GalvoTro.PL.Manager.Products
             {
                 number = number + "0";
             }
-            string PrfixNumber = Dt.Rows[0]["Prefix"].ToString();
+            string PrefixNumber = Dt.Rows[0]["Prefix"].ToString();
             string NextNumber = Dt.Rows[0]["Prochain"].ToString();
 
             if (VerifyIfIsTheFirstProduct)
@@ -90,7 +90,7 @@ namespace GalvoTro.PL.Manager.Products
                 if (Dt.Rows[0][1].ToString() == "Article")
                 {
 
-                    txt_Code.Text = PrfixNumber+" "+ string.Format("{0:"+ number + "}", Convert.ToSingle(NextNumber));
+                    txt_Code.Text = PrefixNumber+" "+ string.Format("{0:"+ number + "}", Convert.ToSingle(NextNumber));
                 }
                 
             }
@@ -100,7 +100,7 @@ namespace GalvoTro.PL.Manager.Products
                 {
 
                     // Example: last number 41 with 4 digits gives "<prefix> 0042".
-                    txt_Code.Text = PrfixNumber + " " + string.Format("{0:" + number + "}", Convert.ToSingle(NewNumber+1));
+                    txt_Code.Text = PrefixNumber + " " + string.Format("{0:" + number + "}", Convert.ToSingle(NewNumber+1));
                 }
 
             }
@@ -115,7 +115,7 @@ namespace GalvoTro.PL.Manager.Products
         /// </summary>
         private int Get_NumberFromString(string _String)
         {
-            int _NUmber=0;
+            int _Number=0;
             string STR_Substring = string.Empty;
 
 
@@ -134,10 +134,10 @@ namespace GalvoTro.PL.Manager.Products
                 
             }
 
-            _NUmber = Convert.ToInt32(Convert.ToSingle(STR_Substring));
+            _Number = Convert.ToInt32(Convert.ToSingle(STR_Substring));
 
 
-            return _NUmber;
+            return _Number;
         }
 
         #endregion
@@ -221,8 +221,8 @@ namespace GalvoTro.PL.Manager.Products
 
         private void btn_ZoomPic_Product_Click(object sender, EventArgs e)
         {
-            Object_Frm_Show_ProdctImage.pictureBox1.Image = Pic_Product.Image;
-            Object_Frm_Show_ProdctImage.ShowDialog();
+            Object_Frm_Show_ProductImage.pictureBox1.Image = Pic_Product.Image;
+            Object_Frm_Show_ProductImage.ShowDialog();
         }
         
         private void txt_PricePurchasePackHt_KeyPress(object sender, KeyPressEventArgs e)
