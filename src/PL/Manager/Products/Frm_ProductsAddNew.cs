@@ -345,15 +345,15 @@ namespace GalvoTro.PL.Manager.Products
         /// <summary>
         /// Returns 0 when either text is empty; a non-numeric text makes Convert.ToSingle throw.
         /// </summary>
-        private float Calcul_PriceTTC(string prix_AchatPackHt, string Tva)
+        private float Calcul_PriceTTC(string prix_Ht, string Tva)
         {
             float PriceTTC = 0;
-            if (prix_AchatPackHt!=string.Empty & Tva != string.Empty)
+            if (prix_Ht!=string.Empty & Tva != string.Empty)
             {
-                float Prix_Achat_Pack_Ht = Convert.ToSingle(prix_AchatPackHt);
+                float Prix_Ht = Convert.ToSingle(prix_Ht);
                 float tva = Convert.ToSingle(Tva)/100;
                 // Example: 100 HT with a VAT of 20 gives 100 + 100 × 0.20 = 120.
-                PriceTTC = Prix_Achat_Pack_Ht + (Prix_Achat_Pack_Ht * tva);
+                PriceTTC = Prix_Ht + (Prix_Ht * tva);
             }
             return PriceTTC;
         }
